@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms[@"ME_DrillDownCheckBatch"].Functions[@"ReverseProportionalWidth"];
+                    return root.Dictionary.Forms[@"ME_DrillDownCheckBatch"].Functions[@"ReverseProportionalWidth"];
                 }
             }
 

@@ -11,6 +11,60 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// </summary>
         public partial class AutoPrintChecksThirdPartyProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
             
+            #region Internals
+            
+            private static AutoPrintChecksThirdPartyProcedure instance;
+            
+            protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+                get {
+                    return this.root.Dictionary.Forms["ME_PrintProcessing"].Procedures["AutoPrintChecks_ThirdParty"];
+                }
+            }
+            
+            #endregion
+            
+            #region Events
+            
+            public event InvokeEventHandler InvokeBeforeOriginal {
+                add {
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                }
+                remove {
+                    this.RemoveEventHandler(value);
+                }
+            }
+            
+            public event InvokeEventHandler InvokeAfterOriginal {
+                add {
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                }
+                remove {
+                    this.RemoveEventHandler(value);
+                }
+            }
+            
+            protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+                InvokeEventHandler f = ((InvokeEventHandler)(handler));
+                f(this, new InvokeEventArgs(args));
+            }
+            #endregion
+            
+            #region Singleton
+            
+            [System.CLSCompliant(false)]
+            public static AutoPrintChecksThirdPartyProcedure _Instance {
+                get {
+                    if ((instance == null)) {
+                        instance = new AutoPrintChecksThirdPartyProcedure();
+                    }
+                    return instance;
+                }
+            }
+            #endregion
+            
+            private AutoPrintChecksThirdPartyProcedure() {
+            }
+            
             #region Invokers
             
             /// <summary>
@@ -1252,6 +1306,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     this._MeSignatureSetup = MeSignatureSetupTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
                 }
             }
+            
+            public delegate void InvokeEventHandler(object sender, SignatureRestoreProcedure.InvokeEventArgs e);
             #endregion
         }
     }

@@ -567,6 +567,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
 				eventHandler(this, new InvokeEventArgs(args));
 			}
+
+			public class InvokeEventArgs : ProcedureEventArgs {
+				internal InvokeEventArgs(Argument[] args)
+					: base(args) {
+				}
+			}
+
+			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		}
 	}
 }

@@ -6,13 +6,54 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
     /// <summary>
     /// Description for SOP Threshold Form
     /// </summary>
-    [Microsoft.Dexterity.Bridge.OriginalNameAttribute("meThresholdObj")]
     public partial class MeThresholdObjForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
         
         /// <summary>
         /// Authorize Signatures
         /// </summary>
         public partial class AuthorizeSignaturesProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+            
+            private static MeThresholdObjForm.AuthorizeSignaturesProcedure instance;
+            
+            private System.Collections.Generic.Dictionary<string, string> userProperties;
+            
+            private string documentation;
+            
+            /// <summary>
+            /// Occurs before the original version of the event/procedure.
+            /// </summary>
+            public event InvokeEventHandler InvokeBeforeOriginal {
+                add {
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                }
+                remove {
+                    base.RemoveEventHandler(value);
+                }
+            }
+            
+            /// <summary>
+            /// Occurs after the original version of the event/procedure.
+            /// </summary>
+            public event InvokeEventHandler InvokeAfterOriginal {
+                add {
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                }
+                remove {
+                    base.RemoveEventHandler(value);
+                }
+            }
+            
+            private AuthorizeSignaturesProcedure() {
+            }
+            
+            /// <summary>
+            /// Returns the underlying script that this Procedure is bound to.
+            /// </summary>
+            protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+                get {
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["meThresholdObj"].Procedures["AuthorizeSignatures"]));
+                }
+            }
             
             /// <summary>
             /// Access the singleton for static events which allow you to interact with every instance.
@@ -921,6 +962,23 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     return instance;
                 }
             }
+            
+            /// <summary>
+            /// Used internally to invoke event handlers.
+            /// </summary>
+            protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+                InvokeEventHandler tempInvoke = ((InvokeEventHandler)(handler));
+                tempInvoke(this, new InvokeEventArgs(args));
+            }
+            
+            public partial class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+                
+                internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                        base(args) {
+                }
+            }
+            
+            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         }
     }
 }

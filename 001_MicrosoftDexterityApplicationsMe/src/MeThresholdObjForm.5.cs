@@ -7,6 +7,32 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
         /// <remarks>Original name: Reminder_Text</remarks>
         public partial class ReminderTextFunction : global::Microsoft.Dexterity.Bridge.FunctionBase {
             
+            private static ReminderTextFunction instance;
+
+            private global::System.Collections.Generic.Dictionary<string, string> userProperties;
+            
+            private string documentation;
+            
+            /// <exclude/>
+            public event InvokeEventHandler InvokeBeforeOriginal {
+                add {
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
+                }
+                remove {
+                    base.RemoveEventHandler(value);
+                }
+            }
+            
+            /// <exclude/>
+            public event InvokeEventHandler InvokeAfterOriginal {
+                add {
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
+                }
+                remove {
+                    base.RemoveEventHandler(value);
+                }
+            }
+            
             /// <exclude/>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
@@ -787,6 +813,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     }
                 }
             }
+
+            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         }
     }
 }

@@ -10,6 +10,40 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 		/// </summary>
 		public partial class GetSplitBatchNameFunction : Microsoft.Dexterity.Bridge.FunctionBase
 		{
+			private static GetSplitBatchNameFunction instance;
+			private System.Collections.Generic.Dictionary<string, string> userProperties;
+			private string documentation;
+			
+			/// <summary>
+			/// Occurs before the original function runs.
+			/// </summary>
+			public event InvokeEventHandler InvokeBeforeOriginal
+			{
+				add
+				{
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				}
+				remove
+				{
+					RemoveEventHandler(value);
+				}
+			}
+			
+			/// <summary>
+			/// Occurs after the original function runs.
+			/// </summary>
+			public event InvokeEventHandler InvokeAfterOriginal
+			{
+				add
+				{
+					AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				}
+				remove
+				{
+					RemoveEventHandler(value);
+				}
+			}
+			
 			/// <summary>
 			/// Gets the wrapped script.
 			/// </summary>

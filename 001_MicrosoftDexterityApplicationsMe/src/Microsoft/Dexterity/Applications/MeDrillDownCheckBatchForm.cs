@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using System;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace QuadeTixDictionary {
+	namespace MekormaMicrDictionary {
 		public partial class MeDrillDownCheckBatchForm : FormProxy, IDisposable {
 			/// <summary>
 			///Fill Vendors
