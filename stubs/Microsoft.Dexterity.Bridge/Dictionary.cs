@@ -78,10 +78,19 @@ namespace Microsoft.Dexterity.Bridge
         internal Window(string name)
         {
             Name = name;
+            Fields = new BaseNamedCollection<FieldBase>(fieldName =>
+            {
+                FieldBase field = new FieldBase(fieldName);
+                field.Validate += (sender, e) => FieldValidated?.Invoke(sender, e);
+                return field;
+            });
         }
 
         public string Name { get; }
-        public BaseNamedCollection<FieldBase> Fields { get; } = new BaseNamedCollection<FieldBase>(name => new FieldBase(name));
+        public BaseNamedCollection<FieldBase> Fields { get; }
+
+        /// <summary>Raised when one of the window's push buttons runs its validate script; the sender is the field.</summary>
+        public event EventHandler FieldValidated;
         public BaseNamedCollection<ScrollingWindow> ScrollingWindows { get; } = new BaseNamedCollection<ScrollingWindow>(name => new ScrollingWindow());
         public event CancelEventHandler OpenBeforeOriginal;
         public event BeforeModalDialogEventHandler BeforeModalDialog;
