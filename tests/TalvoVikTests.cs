@@ -66,6 +66,19 @@ namespace Tests
             Assert.Null(Parse(path));
         }
 
+        [Theory]
+        [InlineData("SendCategory: Check\n")]
+        [InlineData("BeginCheck: 3, 1001\nSendDateValue: 12/18\n")]
+        [InlineData("BeginCheck: 3, 1001\nSendAmountFormat: Amount, True, False\nAmountFormat: 2, ., ,\n")]
+        public void CheckData_WithoutABeginCheckOrWithABrokenLine_SendsToNoQueue(string checkData)
+        {
+            var mm = new MekMain();
+            int queue = MCPFile.GetQueueNumber(checkData, "batch.mcp", false, ref mm, Switch, CultureInfo.InvariantCulture, StringComparison.Ordinal);
+            if (queue >= 0)
+                MCPFile.SetCheckDataFile(checkData, "batch.mcp", false, ref mm, Switch, CultureInfo.InvariantCulture, StringComparison.Ordinal, out queue);
+            Assert.Equal(-1, queue);
+        }
+
         [Fact]
         public void ParseMCPFile_TakesTheExpectedNameOfARenamedBatchFromDecrypt()
         {
