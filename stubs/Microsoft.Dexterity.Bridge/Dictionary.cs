@@ -51,23 +51,21 @@ namespace Microsoft.Dexterity.Bridge
 
     public sealed class DexterityDictionary
     {
-        public BaseNamedCollection<DictionaryForm> Forms { get; } = new BaseNamedCollection<DictionaryForm>(name => new DictionaryForm(name));
-        public BaseNamedCollection<Script> Procedures { get; } = new BaseNamedCollection<Script>(name => new Script(name));
+        public BaseNamedCollection<DictionaryForm> Forms { get; } = new BaseNamedCollection<DictionaryForm>(name => new DictionaryForm());
+        public BaseNamedCollection<Script> Procedures { get; } = new BaseNamedCollection<Script>(name => new Script());
         public BaseNamedCollection<Table> Tables { get; } = new BaseNamedCollection<Table>(name => new Table(name));
         public BaseNamedCollection<FieldBase> Globals { get; } = new BaseNamedCollection<FieldBase>(name => new FieldBase(name));
     }
 
     public sealed class DictionaryForm
     {
-        internal DictionaryForm(string name)
+        internal DictionaryForm()
         {
-            Name = name;
         }
 
-        public string Name { get; }
-        public BaseNamedCollection<Script> Procedures { get; } = new BaseNamedCollection<Script>(name => new Script(name));
-        public BaseNamedCollection<Script> Functions { get; } = new BaseNamedCollection<Script>(name => new Script(name));
-        public BaseNamedCollection<Window> Windows { get; } = new BaseNamedCollection<Window>(name => new Window(name));
+        public BaseNamedCollection<Script> Procedures { get; } = new BaseNamedCollection<Script>(name => new Script());
+        public BaseNamedCollection<Script> Functions { get; } = new BaseNamedCollection<Script>(name => new Script());
+        public BaseNamedCollection<Window> Windows { get; } = new BaseNamedCollection<Window>(name => new Window());
         public BaseNamedCollection<Table> Tables { get; } = new BaseNamedCollection<Table>(name => new Table(name));
     }
 
@@ -75,9 +73,8 @@ namespace Microsoft.Dexterity.Bridge
 
     public sealed class Window
     {
-        internal Window(string name)
+        internal Window()
         {
-            Name = name;
             Fields = new BaseNamedCollection<FieldBase>(fieldName =>
             {
                 FieldBase field = new FieldBase(fieldName);
@@ -86,7 +83,6 @@ namespace Microsoft.Dexterity.Bridge
             });
         }
 
-        public string Name { get; }
         public BaseNamedCollection<FieldBase> Fields { get; }
 
         /// <summary>Raised when one of the window's push buttons runs its validate script; the sender is the field.</summary>

@@ -56,12 +56,9 @@ namespace Microsoft.Dexterity.Bridge
     {
         private readonly List<Tuple<ScriptProxy, Delegate, AttachType>> handlers = new List<Tuple<ScriptProxy, Delegate, AttachType>>();
 
-        internal Script(string name)
+        internal Script()
         {
-            Name = name;
         }
-
-        public string Name { get; }
 
         /// <summary>What the host runs for the script; a function's return value is args[0].</summary>
         public Action<Argument[]> Body { get; set; }
