@@ -36,7 +36,7 @@ namespace Tests
             "AmountText: a,b, True, False\n";
 
         /// <summary>Writes a batch holding the given entries (null entries left out) and returns its path.</summary>
-        public static string Write(string name, string header, string checkData = CheckData)
+        public static string Write(string name, string header, string checkData = CheckData, string password = Password)
         {
             string path = Path.Combine(Path.GetTempPath(), "batches-" + Guid.NewGuid().ToString("N"), name);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
@@ -50,7 +50,7 @@ namespace Tests
                 bitmap.Save(image, ImageFormat.Bmp);
                 entries["logo.bmp"] = image.ToArray();
             }
-            using (var zip = new ZipOutputStream(File.Create(path)) { Password = Password })
+            using (var zip = new ZipOutputStream(File.Create(path)) { Password = password })
                 foreach (var entry in entries)
                 {
                     zip.PutNextEntry(new ZipEntry(entry.Key));

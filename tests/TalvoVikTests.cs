@@ -41,10 +41,14 @@ namespace Tests
         [InlineData("missing", "Batch Missing")]
         [InlineData("empty header", "Batch Corrupt")]
         [InlineData("no header", "Batch Corrupt")]
+        [InlineData("not a zip", "Batch Corrupt")]
+        [InlineData("other password", "Batch Corrupt")]
         public void LoadFile_ShowsWhyTheHeaderIsRefused(string fault, string error)
         {
             string path = fault == "missing" ? Path.Combine(Path.GetTempPath(), "absent.mcp")
+                : fault == "other password" ? BatchFiles.Write("bad.mcp", BatchFiles.Header("bad.mcp", DateTimeOffset.Now), password: "OtherPassword")
                 : BatchFiles.Write("bad.mcp", fault == "empty header" ? "" : null);
+            if (fault == "not a zip") File.WriteAllText(path, "notazip");
             using (var window = new FrmMain())
             {
                 window.LoadFile(path);

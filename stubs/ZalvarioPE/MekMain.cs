@@ -19,20 +19,25 @@ namespace ZalvarioPE
         /// <summary>
         /// Returns the entry as its extension says: text for .txt, an XmlDocument for .stbx, an Image
         /// for .bmp, and for .stbz (a zip inside the batch holding one .stbx and its images) the
-        /// document with its images by entry name. A missing entry gives null.
+        /// document with its images by entry name. A missing entry, a file that is not a zip, or another
+        /// password gives null.
         /// </summary>
         public object Decompress(string file, string entryName, string ext, string password)
         {
-            using (ZipFile zip = new ZipFile(file))
+            MemoryStream data = new MemoryStream();
+            try
             {
-                zip.Password = password;
-                ZipEntry entry = zip.GetEntry(entryName);
-                if (entry == null) return null;
-                MemoryStream data = new MemoryStream();
-                using (Stream input = zip.GetInputStream(entry)) input.CopyTo(data);
-                data.Position = 0;
-                return Read(data, ext);
+                using (ZipFile zip = new ZipFile(file))
+                {
+                    zip.Password = password;
+                    ZipEntry entry = zip.GetEntry(entryName);
+                    if (entry == null) return null;
+                    using (Stream input = zip.GetInputStream(entry)) input.CopyTo(data);
+                }
             }
+            catch (ZipException) { return null; }
+            data.Position = 0;
+            return Read(data, ext);
         }
 
         private static object Read(MemoryStream data, string ext)
