@@ -410,7 +410,7 @@ namespace Zalvario.MultiBatchManagement
 					traceIndent--;
 				}
 
-				string timestamp = DateTime.Now.ToString("yyyy/MM/dd hh:mm:ss");
+				string timestamp = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
 				string lineIndent = "-".PadLeft(80, '-');
 
 				string indent = "".PadLeft(traceIndent * 2, ' ');

@@ -297,6 +297,7 @@ namespace TalvoVik
             {
                 Trace.WriteLineIf(TraceLevelSwitch.TraceError, String.Format(appCulture, ">>>ERROR<<< Filename is invalid for file: {0}", headerOnly ? Path.GetFileName(file) : Path.GetFileName(currentFileName)));
                 if (winformOnly) MessageBox.Show("This batch has already been added to the print queue.", FrmMain.productName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                foreach (ImageSet image in localImageList) image.Dispose();
                 return null;
             }
             // After a header-only parse, images stays null, which is why Dispose checks for null.
@@ -337,6 +338,7 @@ namespace TalvoVik
             {
                 Trace.WriteLineIf(TraceLevelSwitch.TraceError, String.Format(appCulture, ">>>ERROR<<< Check File Expired {0}: ", result.createdDate.AddHours(result.expirationInHours)));
                 if (winformOnly) MessageBox.Show("This batch is expired.", FrmMain.productName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                result.Dispose();
                 return null;
             }
             return result;
