@@ -395,7 +395,6 @@ namespace TalvoVik
                 // and queue 0 is then the one cleared.
                 int middle = text.IndexOf(",", appStringComparison);
                 string queue = text.Substring(0, middle);
-                string checknumber = (middle + 2 < text.Length) ? (text.Substring(middle + 2)) : "";
                 int iqueue = IntParse(queue, appCulture);
                 // The queue's existing contents are deleted before it is made current.
                 mm.DeleteQueue(iqueue);
@@ -476,16 +475,16 @@ namespace TalvoVik
                                 currentline = readCheckData.ReadLine();
                                 index = currentline.IndexOf(':');
                                 text = currentline.Substring(index + 1);
-                                string[] pp = new string[3];
+                                string[] numberParts = new string[3];
                                 index = text.IndexOf(',');
-                                pp[0] = text.Substring(0, index).Trim();
+                                numberParts[0] = text.Substring(0, index).Trim();
                                 text = text.Substring(index + 1);
                                 // The two parts after the first comma are single characters at
                                 // fixed offsets 1 and 4, with no trimming. For example, " 2, ., ,"
                                 // gives "2", "." and ",".
-                                pp[1] = text.Substring(1, 1);
-                                pp[2] = text.Substring(4, 1);
-                                string[] psp = new string[3];
+                                numberParts[1] = text.Substring(1, 1);
+                                numberParts[2] = text.Substring(4, 1);
+                                string[] textParts = new string[3];
                                 currentline = readCheckData.ReadLine();
                                 index = currentline.IndexOf(':');
                                 text = currentline.Substring(index + 1);
@@ -493,15 +492,15 @@ namespace TalvoVik
                                 // itself contain commas: " a,b, True, False" gives "a,b", "True"
                                 // and "False".
                                 index = text.LastIndexOf(',');
-                                psp[2] = text.Substring(index + 1).Trim();
+                                textParts[2] = text.Substring(index + 1).Trim();
                                 text = text.Substring(0, index);
                                 index = text.LastIndexOf(',');
-                                psp[1] = text.Substring(index + 1).Trim();
+                                textParts[1] = text.Substring(index + 1).Trim();
                                 text = text.Substring(0, index);
-                                psp[0] = text.Trim();
+                                textParts[0] = text.Trim();
                                 mm.SendAmountFormat(tokens[0].Trim(), tokens[1].Trim() == "True", tokens[2].Trim() == "True",
-                                   IntParse(pp[0], appCulture), pp[1], pp[2],
-                                   psp[0], psp[1] == "True", psp[2] == "True");
+                                   IntParse(numberParts[0], appCulture), numberParts[1], numberParts[2],
+                                   textParts[0], textParts[1] == "True", textParts[2] == "True");
                                 break;
                             default:
                                 Trace.WriteLineIf(TraceLevelSwitch.TraceError, String.Format(appCulture, ">>>ERROR<<< Unknown Verb: {0}, Text: {1}", verb, text));
