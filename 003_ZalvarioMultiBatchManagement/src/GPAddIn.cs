@@ -28,7 +28,6 @@ namespace Zalvario.MultiBatchManagement
 			{
 				StackTrace stackTrace = new StackTrace( );
 
-				StackFrame[] stackFrames = stackTrace.GetFrames();
 				MMM_TRACING_DLL_NAME = stackTrace.GetFrames( )[0].GetMethod( ).Module.Name;
 				MMM_TRACING_DLL_VERSION = this.GetType().Assembly.GetName().Version.ToString();
 
@@ -58,7 +57,7 @@ namespace Zalvario.MultiBatchManagement
 		{
 			get
 			{
-				bool bool_OutValue = Microsoft.Dexterity.Applications.MultiBatchManagement.Globals.MppProcessing;
+				bool isProcessing = Microsoft.Dexterity.Applications.MultiBatchManagement.Globals.MppProcessing;
 				string message = string.Empty;
 
 				try
@@ -66,17 +65,17 @@ namespace Zalvario.MultiBatchManagement
 					if ( ReadSetting( CONFIG_SIMULATE_PROCESSING_MODE ).Item2.ToUpper() == "TRUE" )
 					{
 						message = "(Set TRUE by CONFIG)";
-						bool_OutValue = true;
+						isProcessing = true;
 					}
 				}
 				catch ( Exception )
 				{
 					message = "(Set FALSE by Exception)";
-					bool_OutValue = false;
+					isProcessing = false;
 				}
 
-				TraceMessage( String.Format( "Is_MMM_Processing == {0} {1}", bool_OutValue.ToString(), message ) );
-				return bool_OutValue;
+				TraceMessage( String.Format( "Is_MMM_Processing == {0} {1}", isProcessing.ToString(), message ) );
+				return isProcessing;
 			}
 		}
 
@@ -302,7 +301,7 @@ namespace Zalvario.MultiBatchManagement
 				string dialogResponseString = string.Format( "Button{0}", node[ "DialogResponse" ].InnerText );
 				DialogResponse dialogResponse = ( DialogResponse )Enum.Parse( typeof( DialogResponse ), dialogResponseString, true );
 
-				TraceMessage( string.Format( "Action: {0}\tMessage: '{1}'", dialogResponseString.ToString(), dialogMessage ) );
+				TraceMessage( string.Format( "Action: {0}\tMessage: '{1}'", dialogResponseString, dialogMessage ) );
 				dictResponses.Add( dialogMessage.ToUpper(), dialogResponse );
 			}
 
