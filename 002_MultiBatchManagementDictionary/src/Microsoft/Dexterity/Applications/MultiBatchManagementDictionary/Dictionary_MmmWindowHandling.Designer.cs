@@ -13,8 +13,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public System.Collections.Generic.Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    System.Collections.Generic.Dictionary<string, string> tmp = new System.Collections.Generic.Dictionary<string, string>();
-                    userProperties = tmp;
+                    userProperties = new System.Collections.Generic.Dictionary<string, string>();
                 }
                 return userProperties;
             }
@@ -95,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             args[3] = PrimitiveToArgument(InDisplayName);
             args[4] = PrimitiveToArgument(InSeries);
             args[5] = PrimitiveToArgument(OutDestId);
-            WrappedScript.Invoke(((Argument[])(args)));
+            WrappedScript.Invoke(args);
             if ((OutDestId.IsAnchored == false)) {
                 OutDestId.Value = ((string)(args[5].Value));
             }
@@ -112,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             FieldReadOnly<short> ParameterInSeries = new FieldReadOnly<short>(InSeries);
             Field<string> ParameterOutDestId = new Field<string>(string.Empty);
             Invoke(ParameterInServerId, ParameterInProcess, ParameterInReportName, ParameterInDisplayName, ParameterInSeries, ref ParameterOutDestId);
-            OutDestId = ((string)(ParameterOutDestId));
+            OutDestId = ParameterOutDestId;
         }
         
         protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
@@ -208,8 +207,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public System.Collections.Generic.Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    System.Collections.Generic.Dictionary<string, string> tmp = new System.Collections.Generic.Dictionary<string, string>();
-                    userProperties = tmp;
+                    userProperties = new System.Collections.Generic.Dictionary<string, string>();
                 }
                 return userProperties;
             }
@@ -297,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             args[10] = PrimitiveToArgument(OFRmTrxRecovered);
             args[11] = PrimitiveToArgument(OFSopTrxRecovered);
             args[12] = PrimitiveToArgument(OSqlErrorState);
-            WrappedScript.Invoke(((Argument[])(args)));
+            WrappedScript.Invoke(args);
             if ((OSqlErrorState.IsAnchored == false)) {
                 OSqlErrorState.Value = ((int)(args[12].Value));
             }
@@ -337,23 +335,23 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             FieldReadOnly<string> ParameterICCompanyName = new FieldReadOnly<string>(ICCompanyName);
             FieldReadOnly<bool> ParameterIFCleanupEmailStmtStatusReport = new FieldReadOnly<bool>(IFCleanupEmailStmtStatusReport);
             Field<bool> ParameterIoFProcessed = IoFProcessed;
-            Field<short> ParameterOIBatchRecovered = ((short)(0));
-            Field<bool> ParameterOBReceivingBatchRecovered = ((bool)(false));
-            Field<bool> ParameterOBIcReceivingBatchRecovered = ((bool)(false));
-            Field<bool> ParameterOFPmTrxRecovered = ((bool)(false));
-            Field<bool> ParameterOFRmTrxRecovered = ((bool)(false));
-            Field<bool> ParameterOFSopTrxRecovered = ((bool)(false));
-            Field<int> ParameterOSqlErrorState = ((int)(0));
+            Field<short> ParameterOIBatchRecovered = 0;
+            Field<bool> ParameterOBReceivingBatchRecovered = false;
+            Field<bool> ParameterOBIcReceivingBatchRecovered = false;
+            Field<bool> ParameterOFPmTrxRecovered = false;
+            Field<bool> ParameterOFRmTrxRecovered = false;
+            Field<bool> ParameterOFSopTrxRecovered = false;
+            Field<int> ParameterOSqlErrorState = 0;
             Invoke(ref ParameterLReturn, ParameterIISqlSessionId, ParameterICUserId, ParameterICCompanyName, ParameterIFCleanupEmailStmtStatusReport, ref ParameterIoFProcessed, ref ParameterOIBatchRecovered, ref ParameterOBReceivingBatchRecovered, ref ParameterOBIcReceivingBatchRecovered, ref ParameterOFPmTrxRecovered, ref ParameterOFRmTrxRecovered, ref ParameterOFSopTrxRecovered, ref ParameterOSqlErrorState);
-            LReturn = ((int)(ParameterLReturn));
-            IoFProcessed = ((bool)(ParameterIoFProcessed));
-            OIBatchRecovered = ((short)(ParameterOIBatchRecovered));
-            OBReceivingBatchRecovered = ((bool)(ParameterOBReceivingBatchRecovered));
-            OBIcReceivingBatchRecovered = ((bool)(ParameterOBIcReceivingBatchRecovered));
-            OFPmTrxRecovered = ((bool)(ParameterOFPmTrxRecovered));
-            OFRmTrxRecovered = ((bool)(ParameterOFRmTrxRecovered));
-            OFSopTrxRecovered = ((bool)(ParameterOFSopTrxRecovered));
-            OSqlErrorState = ((int)(ParameterOSqlErrorState));
+            LReturn = ParameterLReturn;
+            IoFProcessed = ParameterIoFProcessed;
+            OIBatchRecovered = ParameterOIBatchRecovered;
+            OBReceivingBatchRecovered = ParameterOBReceivingBatchRecovered;
+            OBIcReceivingBatchRecovered = ParameterOBIcReceivingBatchRecovered;
+            OFPmTrxRecovered = ParameterOFPmTrxRecovered;
+            OFRmTrxRecovered = ParameterOFRmTrxRecovered;
+            OFSopTrxRecovered = ParameterOFSopTrxRecovered;
+            OSqlErrorState = ParameterOSqlErrorState;
         }
         
         protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
@@ -556,8 +554,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public System.Collections.Generic.Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    System.Collections.Generic.Dictionary<string, string> tmp = new System.Collections.Generic.Dictionary<string, string>();
-                    userProperties = tmp;
+                    userProperties = new System.Collections.Generic.Dictionary<string, string>();
                 }
                 return userProperties;
             }
@@ -633,7 +630,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public void Invoke([System.Runtime.InteropServices.OptionalAttribute()] FieldReadOnly<bool> InShift) {
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument(InShift);
-            WrappedScript.Invoke(((Argument[])(args)));
+            WrappedScript.Invoke(args);
         }
         
         protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
@@ -674,8 +671,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public System.Collections.Generic.Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    System.Collections.Generic.Dictionary<string, string> tmp = new System.Collections.Generic.Dictionary<string, string>();
-                    userProperties = tmp;
+                    userProperties = new System.Collections.Generic.Dictionary<string, string>();
                 }
                 return userProperties;
             }
@@ -750,7 +746,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         /// </summary>
         public void Invoke() {
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(((Argument[])(args)));
+            WrappedScript.Invoke(args);
         }
         
         protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
@@ -783,8 +779,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         public System.Collections.Generic.Dictionary<string, string> UserProperties {
             get {
                 if ((userProperties == null)) {
-                    System.Collections.Generic.Dictionary<string, string> tmp = new System.Collections.Generic.Dictionary<string, string>();
-                    userProperties = tmp;
+                    userProperties = new System.Collections.Generic.Dictionary<string, string>();
                 }
                 return userProperties;
             }
@@ -859,7 +854,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         /// </summary>
         public void Invoke() {
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(((Argument[])(args)));
+            WrappedScript.Invoke(args);
         }
         
         protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
