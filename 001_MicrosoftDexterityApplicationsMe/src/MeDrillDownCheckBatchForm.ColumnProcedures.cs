@@ -60,8 +60,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // dictionary.
                     if (this.userProperties == null )
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -167,8 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                     // dictionary.
                     if (this.userProperties == null )
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -292,8 +290,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null )
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -413,8 +410,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null )
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -505,8 +501,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null )
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -594,8 +589,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null )
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -696,8 +690,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null )
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -796,8 +789,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 {
                     if (this.userProperties == null )
                     {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        this.userProperties = temp;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }

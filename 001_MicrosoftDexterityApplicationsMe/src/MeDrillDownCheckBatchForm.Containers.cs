@@ -88,8 +88,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if (userProperties == null) {
-                        Dictionary<string, string> properties = new Dictionary<string, string>();
-                        userProperties = properties;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }

@@ -76,9 +76,7 @@ namespace Microsoft.Dexterity.Applications {
 				public System.Collections.Generic.Dictionary<string, string> UserProperties {
 					get {
 						if ((userProperties == null)) {
-							 System.Collections.Generic.Dictionary<string, string> userProps = new  System.Collections.Generic.Dictionary<string, string>();
-							
-							userProperties = userProps;
+							 userProperties = new  System.Collections.Generic.Dictionary<string, string>();
 						}
 						return userProperties;
 					}
@@ -207,9 +205,7 @@ namespace Microsoft.Dexterity.Applications {
 				public System.Collections.Generic.Dictionary<string, string> UserProperties {
 					get {
 						if ((userProperties == null)) {
-							 System.Collections.Generic.Dictionary<string, string> userProps = new  System.Collections.Generic.Dictionary<string, string>();
-							
-							userProperties = userProps;
+							 userProperties = new  System.Collections.Generic.Dictionary<string, string>();
 						}
 						return userProperties;
 					}
@@ -495,9 +491,7 @@ namespace Microsoft.Dexterity.Applications {
 				public System.Collections.Generic.Dictionary<string, string> UserProperties {
 					get {
 						if ((userProperties == null)) {
-							 System.Collections.Generic.Dictionary<string, string> userProps = new  System.Collections.Generic.Dictionary<string, string>();
-							
-							userProperties = userProps;
+							 userProperties = new  System.Collections.Generic.Dictionary<string, string>();
 						}
 						return userProperties;
 					}
@@ -647,9 +641,7 @@ namespace Microsoft.Dexterity.Applications {
 				public System.Collections.Generic.Dictionary<string, string> UserProperties {
 					get {
 						if ((userProperties == null)) {
-							 System.Collections.Generic.Dictionary<string, string> userProps = new  System.Collections.Generic.Dictionary<string, string>();
-							
-							userProperties = userProps;
+							 userProperties = new  System.Collections.Generic.Dictionary<string, string>();
 						}
 						return userProperties;
 					}
@@ -741,9 +733,7 @@ namespace Microsoft.Dexterity.Applications {
 				public System.Collections.Generic.Dictionary<string, string> UserProperties {
 					get {
 						if ((userProperties == null)) {
-							 System.Collections.Generic.Dictionary<string, string> userProps = new  System.Collections.Generic.Dictionary<string, string>();
-							
-							userProperties = userProps;
+							 userProperties = new  System.Collections.Generic.Dictionary<string, string>();
 						}
 						return userProperties;
 					}

@@ -234,8 +234,7 @@ using Microsoft.Dexterity.Bridge;
     			{
     				if (userProperties == null)
     				{
-    					var dict = new Dictionary<string, string>();
-    					userProperties = dict;
+    					userProperties = new Dictionary<string, string>();
     				}
     				return userProperties;
     			}
@@ -361,8 +360,7 @@ using Microsoft.Dexterity.Bridge;
     			{
     				if (userProperties == null)
     				{
-    					var dict = new Dictionary<string, string>();
-    					userProperties = dict;
+    					userProperties = new Dictionary<string, string>();
     				}
     				return userProperties;
     			}
@@ -488,8 +486,7 @@ using Microsoft.Dexterity.Bridge;
     			{
     				if (userProperties == null)
     				{
-    					var dict = new Dictionary<string, string>();
-    					userProperties = dict;
+    					userProperties = new Dictionary<string, string>();
     				}
     				return userProperties;
     			}
@@ -615,8 +612,7 @@ using Microsoft.Dexterity.Bridge;
     			{
     				if (userProperties == null)
     				{
-    					var dict = new Dictionary<string, string>();
-    					userProperties = dict;
+    					userProperties = new Dictionary<string, string>();
     				}
     				return userProperties;
     			}
@@ -730,8 +726,7 @@ using Microsoft.Dexterity.Bridge;
     			{
     				if (userProperties == null)
     				{
-    					var dict = new Dictionary<string, string>();
-    					userProperties = dict;
+    					userProperties = new Dictionary<string, string>();
     				}
     				return userProperties;
     			}
@@ -845,8 +840,7 @@ using Microsoft.Dexterity.Bridge;
     			{
     				if (userProperties == null)
     				{
-    					var dict = new Dictionary<string, string>();
-    					userProperties = dict;
+    					userProperties = new Dictionary<string, string>();
     				}
     				return userProperties;
     			}
@@ -960,8 +954,7 @@ using Microsoft.Dexterity.Bridge;
     			{
     				if (userProperties == null)
     				{
-    					var dict = new Dictionary<string, string>();
-    					userProperties = dict;
+    					userProperties = new Dictionary<string, string>();
     				}
     				return userProperties;
     			}

@@ -35,12 +35,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if (userProperties == null)
 					{
-						Dictionary<string, string> up = new Dictionary<string, string>();
-
-
-
-
-						userProperties = up;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -148,12 +143,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if (userProperties == null)
 					{
-						Dictionary<string, string> up = new Dictionary<string, string>();
-
-
-
-
-						userProperties = up;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -397,12 +387,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if (userProperties == null)
 					{
-						Dictionary<string, string> up = new Dictionary<string, string>();
-
-
-
-
-						userProperties = up;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -530,12 +515,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if (userProperties == null)
 					{
-						Dictionary<string, string> up = new Dictionary<string, string>();
-
-
-
-
-						userProperties = up;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}

@@ -16,8 +16,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (this.userProperties == null) {
-						Dictionary<string, string> tmp = new Dictionary<string, string>();
-						this.userProperties = tmp;
+						this.userProperties = new Dictionary<string, string>();
 					}
 					return this.userProperties;
 				}
@@ -146,8 +145,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (this.userProperties == null) {
-						Dictionary<string, string> tmp = new Dictionary<string, string>();
-						this.userProperties = tmp;
+						this.userProperties = new Dictionary<string, string>();
 					}
 					return this.userProperties;
 				}
@@ -288,8 +286,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (this.userProperties == null) {
-						Dictionary<string, string> tmp = new Dictionary<string, string>();
-						this.userProperties = tmp;
+						this.userProperties = new Dictionary<string, string>();
 					}
 					return this.userProperties;
 				}
@@ -530,8 +527,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (this.userProperties == null) {
-						Dictionary<string, string> tmp = new Dictionary<string, string>();
-						this.userProperties = tmp;
+						this.userProperties = new Dictionary<string, string>();
 					}
 					return this.userProperties;
 				}
@@ -693,8 +689,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public Dictionary<string, string> UserProperties {
 				get {
 					if (this.userProperties == null) {
-						Dictionary<string, string> tmp = new Dictionary<string, string>();
-						this.userProperties = tmp;
+						this.userProperties = new Dictionary<string, string>();
 					}
 					return this.userProperties;
 				}

@@ -366,8 +366,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     // Created lazily for each instance. Because of the singleton this amounts to
                     // one dictionary per procedure, shared by every caller.
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -530,8 +529,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -623,8 +621,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        userProperties = new Dictionary<string, string>();
                     }
                     return userProperties;
                 }

@@ -542,8 +542,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<String, String> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<String, String> local = new Dictionary<String, String>();
-                        this.userProperties = local;
+                        this.userProperties = new Dictionary<String, String>();
                     }
                     return this.userProperties;
                 }
@@ -727,8 +726,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<String, String> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<String, String> local = new Dictionary<String, String>();
-                        this.userProperties = local;
+                        this.userProperties = new Dictionary<String, String>();
                     }
                     return this.userProperties;
                 }
@@ -853,8 +851,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<String, String> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<String, String> local = new Dictionary<String, String>();
-                        this.userProperties = local;
+                        this.userProperties = new Dictionary<String, String>();
                     }
                     return this.userProperties;
                 }

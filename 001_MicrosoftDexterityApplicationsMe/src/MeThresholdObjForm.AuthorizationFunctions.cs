@@ -99,8 +99,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 					// null. Entries persist on the shared instance.
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = UserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					
 					return userProperties;
@@ -452,8 +451,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 						// The dictionary is created on first read, so this property never returns
 						// null. Its entries live on the shared instance and are seen by every
 						// caller.
-						System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = UserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					
 					return userProperties;
@@ -726,8 +724,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = UserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					
 					return userProperties;
@@ -991,8 +988,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = UserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					
 					return userProperties;
@@ -1249,8 +1245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = UserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					
 					return userProperties;
@@ -1511,8 +1506,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-						userProperties = UserProperties;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					
 					return userProperties;

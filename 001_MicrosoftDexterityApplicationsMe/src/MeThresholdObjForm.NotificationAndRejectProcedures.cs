@@ -86,8 +86,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> local = new Dictionary<string, string>();
-                        this.userProperties = local;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -195,8 +194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> local = new Dictionary<string, string>();
-                        this.userProperties = local;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -313,8 +311,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> local = new Dictionary<string, string>();
-                        this.userProperties = local;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -413,8 +410,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> local = new Dictionary<string, string>();
-                        this.userProperties = local;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -594,8 +590,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> local = new Dictionary<string, string>();
-                        this.userProperties = local;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }

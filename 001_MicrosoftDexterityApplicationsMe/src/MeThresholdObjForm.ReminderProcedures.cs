@@ -74,8 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> tempUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -273,8 +272,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> tempUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -556,8 +554,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> tempUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -685,8 +682,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> tempUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -840,8 +836,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> tempUserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = tempUserProperties;
+                        this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }

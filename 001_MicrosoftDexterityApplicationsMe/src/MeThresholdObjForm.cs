@@ -148,9 +148,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get { 
 					if (userProperties == null) {
-						var d = new System.Collections.Generic.Dictionary<string, string>();
-
-						userProperties = d;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties; 
 				} 
@@ -286,9 +284,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get { 
 					if (userProperties == null) {
-						var d = new System.Collections.Generic.Dictionary<string, string>();
-
-						userProperties = d;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties; 
 				} 
@@ -394,9 +390,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get { 
 					if (userProperties == null) {
-						var d = new System.Collections.Generic.Dictionary<string, string>();
-
-						userProperties = d;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties; 
 				} 
@@ -580,9 +574,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get { 
 					if (userProperties == null) {
-						var d = new System.Collections.Generic.Dictionary<string, string>();
-
-						userProperties = d;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties; 
 				} 
@@ -688,9 +680,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public System.Collections.Generic.Dictionary<string, string> UserProperties {
 				get { 
 					if (userProperties == null) {
-						var d = new System.Collections.Generic.Dictionary<string, string>();
-
-						userProperties = d;
+						userProperties = new System.Collections.Generic.Dictionary<string, string>();
 					}
 					return userProperties; 
 				} 
