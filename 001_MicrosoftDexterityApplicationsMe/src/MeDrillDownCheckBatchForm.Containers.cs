@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 Argument[] args = new Argument[4];
                 // The zero only seeds the return slot; after the call result takes whatever the
                 // script placed in slot 0.
-                Field<short> result = ((Field<short>)((short)(0)));
+                Field<short> result = ((Field<short>)0);
                 args[0] = PrimitiveToArgument<short>(result);
                 args[1] = PrimitiveToArgument<short>(NColWidth);
                 args[2] = PrimitiveToArgument<short>(NTotalWidth);
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                         return _NCalcWidth;
                     }
                     set {
-                        _NCalcWidth = ((short)(value));
+                        _NCalcWidth = value;
                         // Writing through to _returnValue is what lets a handler's new width reach
                         // the caller; setting only the cached field would change what this object
                         // reports but not what the script returns.

@@ -24,8 +24,8 @@ using Microsoft.Dexterity.Bridge;
     		/// </summary>
     		public void Invoke(string InVendorId, string InBatchCurrencyId, bool InFuncBatch, BatchHeadersTable BatchHeaders, out Int16 OutApplyToCurrencyMatch, out Int16 OutStatus)
     		{
-    			Field<Int16> temp_OutApplyToCurrencyMatch = (Int16)0;
-    			Field<Int16> temp_OutStatus = (Int16)0;
+    			Field<Int16> temp_OutApplyToCurrencyMatch = 0;
+    			Field<Int16> temp_OutStatus = 0;
     			Invoke((FieldReadOnly<string>)InVendorId, (FieldReadOnly<string>)InBatchCurrencyId, (FieldReadOnly<bool>)InFuncBatch, BatchHeaders, ref temp_OutApplyToCurrencyMatch, ref temp_OutStatus);
     			OutApplyToCurrencyMatch = (Int16)temp_OutApplyToCurrencyMatch;
     			OutStatus = (Int16)temp_OutStatus;
@@ -113,7 +113,7 @@ using Microsoft.Dexterity.Bridge;
     		/// </summary>
     		public void Invoke(string InBatchNumber, string InVendorId, out Int16 OutStatus)
     		{
-    			Field<Int16> temp_OutStatus = (Int16)0;
+    			Field<Int16> temp_OutStatus = 0;
     			Invoke((FieldReadOnly<string>)InBatchNumber, (FieldReadOnly<string>)InVendorId, ref temp_OutStatus);
     			OutStatus = (Int16)temp_OutStatus;
     		}
@@ -126,7 +126,7 @@ using Microsoft.Dexterity.Bridge;
     			Argument[] args = new Argument[3];
     			args[0] = PrimitiveToArgument<string>(InBatchNumber);
     			args[1] = PrimitiveToArgument<string>(InVendorId);
-    			args[2] = PrimitiveToArgument<Int16>((FieldReadOnly<Int16>)OutStatus);
+    			args[2] = PrimitiveToArgument<Int16>(OutStatus);
 
     			WrappedScript.Invoke(args);
     			if (!OutStatus.IsAnchored)

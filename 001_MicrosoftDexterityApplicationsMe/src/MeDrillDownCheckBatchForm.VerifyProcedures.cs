@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public void Invoke(BatchHeadersTable BatchHeaders, out System.Int16 OutStatus)
 			{
 				var _BatchHeaders = BatchHeaders;
-				Field<System.Int16> _OutStatus = (System.Int16)0;
+				Field<System.Int16> _OutStatus = 0;
 				this.Invoke(_BatchHeaders, ref _OutStatus);
 				OutStatus = _OutStatus;
 			}
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public void Invoke(System.Int16 FormId, ref System.Boolean IoBPassVerify)
 			{
 				var _FormId = (FieldReadOnly<System.Int16>)FormId;
-				Field<System.Boolean> _IoBPassVerify = (System.Boolean)IoBPassVerify;
+				Field<System.Boolean> _IoBPassVerify = IoBPassVerify;
 				this.Invoke(_FormId, ref _IoBPassVerify);
 				IoBPassVerify = _IoBPassVerify;
 			}
@@ -344,10 +344,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				var _InBatchCurrencyId = (FieldReadOnly<System.String>)InBatchCurrencyId;
 				var _InFunctionalBatch = (FieldReadOnly<System.Boolean>)InFunctionalBatch;
 				var _BatchHeaders = BatchHeaders;
-				Field<System.DateTime> _OutLastRevalDate = (System.DateTime)default(System.DateTime);
-				Field<System.Int16> _OutBatchCurrencyType = (System.Int16)0;
-				Field<System.Int16> _OutApplyToCurrencyMatch = (System.Int16)0;
-				Field<System.Int16> _OutStatus = (System.Int16)0;
+				Field<System.DateTime> _OutLastRevalDate = default(System.DateTime);
+				Field<System.Int16> _OutBatchCurrencyType = 0;
+				Field<System.Int16> _OutApplyToCurrencyMatch = 0;
+				Field<System.Int16> _OutStatus = 0;
 				this.Invoke(_InVendorId, _InVoucherNumber, _InDocumentType, _InBatchCurrencyId, _InFunctionalBatch, _BatchHeaders, ref _OutLastRevalDate, ref _OutBatchCurrencyType, ref _OutApplyToCurrencyMatch, ref _OutStatus);
 				OutLastRevalDate = _OutLastRevalDate;
 				OutBatchCurrencyType = _OutBatchCurrencyType;
@@ -582,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				var _InVendorId = (FieldReadOnly<System.String>)InVendorId;
 				var _InVoucherNumber = (FieldReadOnly<System.String>)InVoucherNumber;
 				var _InDocumentType = (FieldReadOnly<System.Int16>)InDocumentType;
-				Field<System.Int16> _OutStatus = (System.Int16)0;
+				Field<System.Int16> _OutStatus = 0;
 				this.Invoke(_InBatchNumber, _InVendorId, _InVoucherNumber, _InDocumentType, ref _OutStatus);
 				OutStatus = _OutStatus;
 			}

@@ -16,63 +16,63 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                     // Each getter resolves form, window and field by name on every call. The
                     // string keys must match the OriginalName attributes exactly, and a new field
                     // proxy should follow the same path.
-                    return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].Fields))["Voucher Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Voucher Number"]));
                 }
             }
             
             [OriginalNameAttribute("Document Number")]
             public FieldWithEvents<string> DocumentNumber {
                 get {
-                    return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].Fields))["Document Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Document Number"]));
                 }
             }
             
             [OriginalNameAttribute("Vendor ID")]
             public FieldWithEvents<string> VendorId {
                 get {
-                    return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].Fields))["Vendor ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Vendor ID"]));
                 }
             }
             
             [OriginalNameAttribute("Vendor Name")]
             public FieldWithEvents<string> VendorName {
                 get {
-                    return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].Fields))["Vendor Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Vendor Name"]));
                 }
             }
             
             [OriginalNameAttribute("(L) OK Button")]
             public PushButton LocalOkButton {
                 get {
-                    return ((PushButton)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].Fields))["(L) OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["(L) OK Button"]));
                 }
             }
             
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].Fields))["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["WindowHelp"]));
                 }
             }
             
             [OriginalNameAttribute("Dummy Note Show Hide")]
             public FieldWithEvents<short> DummyNoteShowHide {
                 get {
-                    return ((FieldWithEvents<short>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].Fields))["Dummy Note Show Hide"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((PushButton)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].Fields))["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].Fields))["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].Fields["Note Present Button - Toolbar"]));
                 }
             }
         }
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             private ScrollingWindow scroll {
                 get {
-                    return ((ScrollingWindow)(((BaseNamedCollection<ScrollingWindow>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].ScrollingWindows))["Credits"]));
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"];
                 }
             }
             
@@ -228,35 +228,35 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Currency ID")]
             public FieldWithEvents<string> CurrencyId {
                 get {
-                    return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<ScrollingWindow>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].ScrollingWindows))["Credits"].Fields))["Currency ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Currency ID"]));
                 }
             }
             
             [OriginalNameAttribute("Applied Amount")]
             public FieldWithEvents<decimal> AppliedAmount {
                 get {
-                    return ((FieldWithEvents<decimal>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<ScrollingWindow>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].ScrollingWindows))["Credits"].Fields))["Applied Amount"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Applied Amount"]));
                 }
             }
             
             [OriginalNameAttribute("Original Trx Amount")]
             public FieldWithEvents<decimal> OriginalTrxAmount {
                 get {
-                    return ((FieldWithEvents<decimal>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<ScrollingWindow>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].ScrollingWindows))["Credits"].Fields))["Original Trx Amount"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Original Trx Amount"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Document Type")]
             public FieldWithEvents<string> LocalDocumentType {
                 get {
-                    return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<ScrollingWindow>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].ScrollingWindows))["Credits"].Fields))["(L) Document Type"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["(L) Document Type"]));
                 }
             }
             
             [OriginalNameAttribute("Document Number")]
             public FieldWithEvents<string> DocumentNumber {
                 get {
-                    return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<ScrollingWindow>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].ScrollingWindows))["Credits"].Fields))["Document Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Document Number"]));
                 }
             }
             
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Voucher Number")]
             public FieldWithEvents<string> VoucherNumber {
                 get {
-                    return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<ScrollingWindow>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].ScrollingWindows))["Credits"].Fields))["Voucher Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Voucher Number"]));
                 }
             }
             
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Document Type")]
             public SingleSelectList<short> DocumentType {
                 get {
-                    return ((SingleSelectList<short>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<ScrollingWindow>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].ScrollingWindows))["Credits"].Fields))["Document Type"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Document Type"]));
                 }
             }
             
@@ -290,14 +290,14 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             [OriginalNameAttribute("Currency Index")]
             public FieldWithEvents<short> CurrencyIndex {
                 get {
-                    return ((FieldWithEvents<short>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<ScrollingWindow>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].ScrollingWindows))["Credits"].Fields))["Currency Index"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Currency Index"]));
                 }
             }
             
             [OriginalNameAttribute("Vendor ID")]
             public FieldWithEvents<string> VendorId {
                 get {
-                    return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)(((BaseNamedCollection<ScrollingWindow>)(((BaseNamedCollection<Window>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Windows))["AppliedCredits"].ScrollingWindows))["Credits"].Fields))["Vendor ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ME_DrillDownCheckBatch"].Windows["AppliedCredits"].ScrollingWindows["Credits"].Fields["Vendor ID"]));
                 }
             }
         }
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return ((Script)(((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Procedures))["DeleteVendorFromCCheckBatch"]));
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["DeleteVendorFromCCheckBatch"];
                 }
             }
             
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(string InBatchNumber, string InVendorId, out short OutError) {
                 FieldReadOnly<string> tempInBatchNumber = InBatchNumber;
                 FieldReadOnly<string> tempInVendorId = InVendorId;
-                Field<short> tempOutError = ((short)(0));
+                Field<short> tempOutError = 0;
                 this.Invoke(tempInBatchNumber, tempInVendorId, ref tempOutError);
                 OutError = ((short)(tempOutError));
             }
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return ((Script)(((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Procedures))["Disable_Fields_For_Workflow"]));
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["Disable_Fields_For_Workflow"];
                 }
             }
             
@@ -602,7 +602,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 // Resolved by procedure name on every access, like the other wrappers on this
                 // form.
                 get {
-                    return ((Script)(((BaseNamedCollection<Script>)(((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["ME_DrillDownCheckBatch"].Procedures))["DisplayEuroDenomCurrencies"]));
+                    return root.Dictionary.Forms["ME_DrillDownCheckBatch"].Procedures["DisplayEuroDenomCurrencies"];
                 }
             }
             

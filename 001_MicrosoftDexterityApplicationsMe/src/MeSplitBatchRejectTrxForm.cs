@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             private ScrollingWindow scroll {
-                get { return ((ScrollingWindow)(root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"])); }
+                get { return root.Dictionary.Forms["ME_SplitBatchRejectTRX"].Windows["ResonForMoreVendors"].ScrollingWindows["Scroll"]; }
             }
             
             /// <summary>
@@ -886,9 +886,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 
                 this.WrappedScript.Invoke(args);
 
-                if (!((FieldReadOnly<Boolean>)(OutResult)).IsAnchored)
+                if (!OutResult.IsAnchored)
                 {
-                    ((FieldReadWrite<Boolean>)OutResult).Value = ((Boolean)(args[0].Value));
+                    OutResult.Value = ((Boolean)(args[0].Value));
                 }
 
                 return ((Boolean)(OutResult));

@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 global::Microsoft.Dexterity.Bridge.Field<string> returnValue = ((global::Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 args[0] = base.PrimitiveToArgument(returnValue);
-                args[1] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(((global::Microsoft.Dexterity.Bridge.TableProxy)(MeThresholdApprovalWork)));
+                args[1] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(MeThresholdApprovalWork);
                 WrappedScript.Invoke(args, default(global::Microsoft.Dexterity.Bridge.InvokeOptions));
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((string)(args[0].Value));
@@ -706,7 +706,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[7];
                 global::Microsoft.Dexterity.Bridge.Field<bool> returnValue = ((global::Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 args[0] = base.PrimitiveToArgument(returnValue);
-                args[1] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(((global::Microsoft.Dexterity.Bridge.TableProxy)(MeThresholdApprovalWork)));
+                args[1] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(MeThresholdApprovalWork);
                 args[2] = base.PrimitiveToArgument(InTaskIndex);
                 args[3] = base.PrimitiveToArgument(InDelegateUserId);
                 args[4] = base.PrimitiveToArgument(IoForUserId);
@@ -729,7 +729,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             
             public bool Invoke(MeThresholdApprovalWorkTable MeThresholdApprovalWork, short InTaskIndex, string InDelegateUserId, ref string IoForUserId, ref System.DateTime IoOooStartDate, ref System.DateTime IoOooEndDate) {
-                MeThresholdApprovalWorkTable p1 = ((MeThresholdApprovalWorkTable)(MeThresholdApprovalWork));
+                MeThresholdApprovalWorkTable p1 = MeThresholdApprovalWork;
                 global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> p2 = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(InTaskIndex));
                 global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> p3 = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InDelegateUserId));
                 global::Microsoft.Dexterity.Bridge.Field<string> p4 = ((global::Microsoft.Dexterity.Bridge.Field<string>)(IoForUserId));

@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["meThresholdObj"].Procedures["AuthorizeSignatures"]));
+                    return root.Dictionary.Forms["meThresholdObj"].Procedures["AuthorizeSignatures"];
                 }
             }
             
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(string InBatchNumber, string InBatchSource, [System.Runtime.InteropServices.Optional()] ref System.Nullable<short> OioStatus, [System.Runtime.InteropServices.Optional()] ref string OioMessage) {
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempInBatchNumber = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InBatchNumber));
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempInBatchSource = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InBatchSource));
-                Microsoft.Dexterity.Bridge.Field<short> tempOioStatus = ((Microsoft.Dexterity.Bridge.Field<short>)((OioStatus.HasValue == true) ? OioStatus.GetValueOrDefault() : null));
+                Microsoft.Dexterity.Bridge.Field<short> tempOioStatus = (OioStatus.HasValue == true) ? OioStatus.GetValueOrDefault() : null;
                 Microsoft.Dexterity.Bridge.Field<string> tempOioMessage = ((Microsoft.Dexterity.Bridge.Field<string>)(OioMessage));
                 this.Invoke(tempInBatchNumber, tempInBatchSource, ref tempOioStatus, ref tempOioMessage);
                 OioStatus = ((short)(tempOioStatus));
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["meThresholdObj"].Procedures["CreateWorflowRecords"]));
+                    return root.Dictionary.Forms["meThresholdObj"].Procedures["CreateWorflowRecords"];
                 }
             }
             
@@ -374,10 +374,10 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(string InBatchNumber, string InBatchSource, [System.Runtime.InteropServices.Optional()] MeThresholdNotificationTempTable MeThresholdNotificationTemp, [System.Runtime.InteropServices.Optional()] System.Nullable<bool> OiCoreWindowRequest, [System.Runtime.InteropServices.Optional()] ref System.Nullable<int> OioSuccessCount, [System.Runtime.InteropServices.Optional()] ref System.Nullable<int> OioFailureCount, [System.Runtime.InteropServices.Optional()] ref string[] OioErrorMessage, [System.Runtime.InteropServices.Optional()] ref string[] OioSplitBatchNames) {
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempInBatchNumber = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InBatchNumber));
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempInBatchSource = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InBatchSource));
-                MeThresholdNotificationTempTable tempMeThresholdNotificationTemp = ((MeThresholdNotificationTempTable)(MeThresholdNotificationTemp));
-                Microsoft.Dexterity.Bridge.FieldReadOnly<bool> tempOiCoreWindowRequest = ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)((OiCoreWindowRequest.HasValue == true) ? OiCoreWindowRequest.GetValueOrDefault() : null));
-                Microsoft.Dexterity.Bridge.Field<int> tempOioSuccessCount = ((Microsoft.Dexterity.Bridge.Field<int>)((OioSuccessCount.HasValue == true) ? OioSuccessCount.GetValueOrDefault() : null));
-                Microsoft.Dexterity.Bridge.Field<int> tempOioFailureCount = ((Microsoft.Dexterity.Bridge.Field<int>)((OioFailureCount.HasValue == true) ? OioFailureCount.GetValueOrDefault() : null));
+                MeThresholdNotificationTempTable tempMeThresholdNotificationTemp = MeThresholdNotificationTemp;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<bool> tempOiCoreWindowRequest = (OiCoreWindowRequest.HasValue == true) ? OiCoreWindowRequest.GetValueOrDefault() : null;
+                Microsoft.Dexterity.Bridge.Field<int> tempOioSuccessCount = (OioSuccessCount.HasValue == true) ? OioSuccessCount.GetValueOrDefault() : null;
+                Microsoft.Dexterity.Bridge.Field<int> tempOioFailureCount = (OioFailureCount.HasValue == true) ? OioFailureCount.GetValueOrDefault() : null;
                 Microsoft.Dexterity.Bridge.FieldArray<string> tempOioErrorMessage = ((Microsoft.Dexterity.Bridge.FieldArray<string>)(OioErrorMessage));
                 Microsoft.Dexterity.Bridge.FieldArray<string> tempOioSplitBatchNames = ((Microsoft.Dexterity.Bridge.FieldArray<string>)(OioSplitBatchNames));
                 this.Invoke(tempInBatchNumber, tempInBatchSource, tempMeThresholdNotificationTemp, tempOiCoreWindowRequest, ref tempOioSuccessCount, ref tempOioFailureCount, ref tempOioErrorMessage, ref tempOioSplitBatchNames);
@@ -531,7 +531,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["meThresholdObj"].Procedures["Notifications_AddApproverReminderRecords"]));
+                    return root.Dictionary.Forms["meThresholdObj"].Procedures["Notifications_AddApproverReminderRecords"];
                 }
             }
             
@@ -659,7 +659,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["meThresholdObj"].Procedures["Notifications_AddReminders"]));
+                    return root.Dictionary.Forms["meThresholdObj"].Procedures["Notifications_AddReminders"];
                 }
             }
             
@@ -813,7 +813,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["meThresholdObj"].Procedures["Notifications_AuthorizationReminderRecords"]));
+                    return root.Dictionary.Forms["meThresholdObj"].Procedures["Notifications_AuthorizationReminderRecords"];
                 }
             }
             
@@ -941,7 +941,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["meThresholdObj"].Procedures["RemoveWorkRecords"]));
+                    return root.Dictionary.Forms["meThresholdObj"].Procedures["RemoveWorkRecords"];
                 }
             }
             
