@@ -54,9 +54,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			FieldReadOnly<string> tmpInCheckbookSeries = InCheckbookSeries;
 			FieldReadOnly<decimal> tmpInPaymentAmount = InPaymentAmount;
 			Field<short> tmpIoRecordFound = IoRecordFound;
-			MeThresholdHdrTable tmpMeThresholdHdr = MeThresholdHdr;
-			MeThresholdDtlTable tmpMeThresholdDtl = MeThresholdDtl;
-			Invoke(tmpInVendorId,tmpInCheckbookId,tmpInCheckbookSeries,tmpInPaymentAmount,ref tmpIoRecordFound,tmpMeThresholdHdr,tmpMeThresholdDtl);
+			Invoke(tmpInVendorId,tmpInCheckbookId,tmpInCheckbookSeries,tmpInPaymentAmount,ref tmpIoRecordFound,MeThresholdHdr,MeThresholdDtl);
 			IoRecordFound = (short)tmpIoRecordFound;
 		}
 

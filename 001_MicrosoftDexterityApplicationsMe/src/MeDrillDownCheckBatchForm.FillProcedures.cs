@@ -21,11 +21,11 @@ namespace Microsoft.Dexterity.Applications {
 					private PmEditCheckBatchDebitTempTable _PmEditCheckBatchDebitTemp;
 					private PmEditCheckBatchCreditTempTable _PmEditCheckBatchCreditTemp;
 					internal InvokeEventArgs(Argument[] args) : base(args) {
-						_InBatchNumber = (string)(System.Convert.ChangeType(args[(0)].Value, typeof(string)));
-						_InFFuncBatch = (bool)(System.Convert.ChangeType(args[(1)].Value, typeof(bool)));
-						_PmEditCheckBatchVendorTemp = PmEditCheckBatchVendorTempTable._Instance.Clone((TableReferenceValue)args[(2)].Value);
-						_PmEditCheckBatchDebitTemp = PmEditCheckBatchDebitTempTable._Instance.Clone((TableReferenceValue)args[(3)].Value);
-						_PmEditCheckBatchCreditTemp = PmEditCheckBatchCreditTempTable._Instance.Clone((TableReferenceValue)args[(4)].Value);
+						_InBatchNumber = (string)(System.Convert.ChangeType(args[0].Value, typeof(string)));
+						_InFFuncBatch = (bool)(System.Convert.ChangeType(args[1].Value, typeof(bool)));
+						_PmEditCheckBatchVendorTemp = PmEditCheckBatchVendorTempTable._Instance.Clone((TableReferenceValue)args[2].Value);
+						_PmEditCheckBatchDebitTemp = PmEditCheckBatchDebitTempTable._Instance.Clone((TableReferenceValue)args[3].Value);
+						_PmEditCheckBatchCreditTemp = PmEditCheckBatchCreditTempTable._Instance.Clone((TableReferenceValue)args[4].Value);
 					}
 					
 		/// <summary>
@@ -166,9 +166,9 @@ namespace Microsoft.Dexterity.Applications {
 					private short _NColIndex;
 					private string _SColName;
 					internal InvokeEventArgs(Argument[] args) : base(args) {
-						_NFieldId = (short)(System.Convert.ChangeType(args[(0)].Value, typeof(short)));
-						_NColIndex = (short)(System.Convert.ChangeType(args[(1)].Value, typeof(short)));
-						_SColName = (string)(System.Convert.ChangeType(args[(2)].Value, typeof(string)));
+						_NFieldId = (short)(System.Convert.ChangeType(args[0].Value, typeof(short)));
+						_NColIndex = (short)(System.Convert.ChangeType(args[1].Value, typeof(short)));
+						_SColName = (string)(System.Convert.ChangeType(args[2].Value, typeof(string)));
 					}
 					
 		/// <summary>
@@ -334,9 +334,9 @@ namespace Microsoft.Dexterity.Applications {
 					private McDefStructureCompositeReadOnly _BatchMcDefStruct;
 					private PmEditCheckBatchDebitTempTable _PmEditCheckBatchDebitTemp;
 					internal InvokeEventArgs(Argument[] args) : base(args) {
-						_NBatchCurrencyType = (short)(System.Convert.ChangeType(args[(0)].Value, typeof(short)));
-						_BatchMcDefStruct = new McDefStructureCompositeReadOnly((ComponentValueCollection)args[(1)].Value);
-						_PmEditCheckBatchDebitTemp = PmEditCheckBatchDebitTempTable._Instance.Clone((TableReferenceValue)args[(2)].Value);
+						_NBatchCurrencyType = (short)(System.Convert.ChangeType(args[0].Value, typeof(short)));
+						_BatchMcDefStruct = new McDefStructureCompositeReadOnly((ComponentValueCollection)args[1].Value);
+						_PmEditCheckBatchDebitTemp = PmEditCheckBatchDebitTempTable._Instance.Clone((TableReferenceValue)args[2].Value);
 					}
 					
 		/// <summary>
@@ -406,14 +406,14 @@ namespace Microsoft.Dexterity.Applications {
 					private string _InDocumentNumber;
 					private PmEditCheckBatchCreditTempTable _PmEditCheckBatchCreditTemp;
 					internal InvokeEventArgs(Argument[] args) : base(args) {
-						_InOpenWindow = (bool)(System.Convert.ChangeType(args[(0)].Value, typeof(bool)));
-						_InBatchNumber = (string)(System.Convert.ChangeType(args[(1)].Value, typeof(string)));
-						_InFunctionalBatch = (bool)(System.Convert.ChangeType(args[(2)].Value, typeof(bool)));
-						_InVendorId = (string)(System.Convert.ChangeType(args[(3)].Value, typeof(string)));
-						_InVoucherNumber = (string)(System.Convert.ChangeType(args[(4)].Value, typeof(string)));
-						_InDocumentType = (short)(System.Convert.ChangeType(args[(5)].Value, typeof(short)));
-						_InDocumentNumber = (string)(System.Convert.ChangeType(args[(6)].Value, typeof(string)));
-						_PmEditCheckBatchCreditTemp = PmEditCheckBatchCreditTempTable._Instance.Clone((TableReferenceValue)args[(7)].Value);
+						_InOpenWindow = (bool)(System.Convert.ChangeType(args[0].Value, typeof(bool)));
+						_InBatchNumber = (string)(System.Convert.ChangeType(args[1].Value, typeof(string)));
+						_InFunctionalBatch = (bool)(System.Convert.ChangeType(args[2].Value, typeof(bool)));
+						_InVendorId = (string)(System.Convert.ChangeType(args[3].Value, typeof(string)));
+						_InVoucherNumber = (string)(System.Convert.ChangeType(args[4].Value, typeof(string)));
+						_InDocumentType = (short)(System.Convert.ChangeType(args[5].Value, typeof(short)));
+						_InDocumentNumber = (string)(System.Convert.ChangeType(args[6].Value, typeof(string)));
+						_PmEditCheckBatchCreditTemp = PmEditCheckBatchCreditTempTable._Instance.Clone((TableReferenceValue)args[7].Value);
 					}
 					
 		/// <summary>
@@ -586,11 +586,11 @@ namespace Microsoft.Dexterity.Applications {
 					private PmEditCheckBatchDebitTempTable _PmEditCheckBatchDebitTemp;
 					private PmEditCheckBatchCreditTempTable _PmEditCheckBatchCreditTemp;
 					internal InvokeEventArgs(Argument[] args) : base(args) {
-						_InBatchNumber = (string)(System.Convert.ChangeType(args[(0)].Value, typeof(string)));
-						_InFunctionalBatch = (bool)(System.Convert.ChangeType(args[(1)].Value, typeof(bool)));
-						_InVendorId = (string)(System.Convert.ChangeType(args[(2)].Value, typeof(string)));
-						_PmEditCheckBatchDebitTemp = PmEditCheckBatchDebitTempTable._Instance.Clone((TableReferenceValue)args[(3)].Value);
-						_PmEditCheckBatchCreditTemp = PmEditCheckBatchCreditTempTable._Instance.Clone((TableReferenceValue)args[(4)].Value);
+						_InBatchNumber = (string)(System.Convert.ChangeType(args[0].Value, typeof(string)));
+						_InFunctionalBatch = (bool)(System.Convert.ChangeType(args[1].Value, typeof(bool)));
+						_InVendorId = (string)(System.Convert.ChangeType(args[2].Value, typeof(string)));
+						_PmEditCheckBatchDebitTemp = PmEditCheckBatchDebitTempTable._Instance.Clone((TableReferenceValue)args[3].Value);
+						_PmEditCheckBatchCreditTemp = PmEditCheckBatchCreditTempTable._Instance.Clone((TableReferenceValue)args[4].Value);
 					}
 					
 		/// <summary>

@@ -599,8 +599,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				BatchHeadersTable BatchHeaders)
 			{
 				Field<short> Ref_NWorkflowStatus = NWorkflowStatus;
-				BatchHeadersTable Ref_BatchHeaders = BatchHeaders;
-				this.Invoke(ref Ref_NWorkflowStatus, Ref_BatchHeaders);
+				this.Invoke(ref Ref_NWorkflowStatus, BatchHeaders);
 				NWorkflowStatus = Ref_NWorkflowStatus;
 			}
 		}

@@ -49,9 +49,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			/// </summary>
 			public void Invoke(BatchHeadersTable BatchHeaders, out System.Int16 OutStatus)
 			{
-				var _BatchHeaders = BatchHeaders;
 				Field<System.Int16> _OutStatus = 0;
-				this.Invoke(_BatchHeaders, ref _OutStatus);
+				this.Invoke(BatchHeaders, ref _OutStatus);
 				OutStatus = _OutStatus;
 			}
 			
@@ -343,12 +342,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				var _InDocumentType = (FieldReadOnly<System.Int16>)InDocumentType;
 				var _InBatchCurrencyId = (FieldReadOnly<System.String>)InBatchCurrencyId;
 				var _InFunctionalBatch = (FieldReadOnly<System.Boolean>)InFunctionalBatch;
-				var _BatchHeaders = BatchHeaders;
 				Field<System.DateTime> _OutLastRevalDate = default(System.DateTime);
 				Field<System.Int16> _OutBatchCurrencyType = 0;
 				Field<System.Int16> _OutApplyToCurrencyMatch = 0;
 				Field<System.Int16> _OutStatus = 0;
-				this.Invoke(_InVendorId, _InVoucherNumber, _InDocumentType, _InBatchCurrencyId, _InFunctionalBatch, _BatchHeaders, ref _OutLastRevalDate, ref _OutBatchCurrencyType, ref _OutApplyToCurrencyMatch, ref _OutStatus);
+				this.Invoke(_InVendorId, _InVoucherNumber, _InDocumentType, _InBatchCurrencyId, _InFunctionalBatch, BatchHeaders, ref _OutLastRevalDate, ref _OutBatchCurrencyType, ref _OutApplyToCurrencyMatch, ref _OutStatus);
 				OutLastRevalDate = _OutLastRevalDate;
 				OutBatchCurrencyType = _OutBatchCurrencyType;
 				OutApplyToCurrencyMatch = _OutApplyToCurrencyMatch;

@@ -1098,14 +1098,13 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Invokes the script "SendEFTEmail".
             /// </summary>
             public void Invoke(MeMemoryTable MeMemory, out bool OutError, [System.Runtime.InteropServices.OptionalAttribute()] System.Nullable<bool> ISend) {
-                MeMemoryTable MeMemory_local = MeMemory;
                 Microsoft.Dexterity.Bridge.Field<bool> OutError_local = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 Microsoft.Dexterity.Bridge.FieldReadOnly<bool> ISend_local = null;
                 if ((ISend != null)) {
                     System.Nullable<bool> nullable = ISend;
                     ISend_local = ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(nullable.GetValueOrDefault()));
                 }
-                this.Invoke(MeMemory_local, ref OutError_local, ISend_local);
+                this.Invoke(MeMemory, ref OutError_local, ISend_local);
                 OutError = ((bool)(OutError_local));
             }
             #endregion

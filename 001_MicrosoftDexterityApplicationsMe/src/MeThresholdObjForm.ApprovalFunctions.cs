@@ -729,13 +729,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             
             public bool Invoke(MeThresholdApprovalWorkTable MeThresholdApprovalWork, short InTaskIndex, string InDelegateUserId, ref string IoForUserId, ref System.DateTime IoOooStartDate, ref System.DateTime IoOooEndDate) {
-                MeThresholdApprovalWorkTable p1 = MeThresholdApprovalWork;
                 global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> p2 = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(InTaskIndex));
                 global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> p3 = ((global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InDelegateUserId));
                 global::Microsoft.Dexterity.Bridge.Field<string> p4 = ((global::Microsoft.Dexterity.Bridge.Field<string>)(IoForUserId));
                 global::Microsoft.Dexterity.Bridge.Field<System.DateTime> p5 = ((global::Microsoft.Dexterity.Bridge.Field<System.DateTime>)(IoOooStartDate));
                 global::Microsoft.Dexterity.Bridge.Field<System.DateTime> p6 = ((global::Microsoft.Dexterity.Bridge.Field<System.DateTime>)(IoOooEndDate));
-                bool returnValue = this.Invoke(p1, p2, p3, ref p4, ref p5, ref p6);
+                bool returnValue = this.Invoke(MeThresholdApprovalWork, p2, p3, ref p4, ref p5, ref p6);
                 IoForUserId = ((string)(p4));
                 IoOooStartDate = ((System.DateTime)(p5));
                 IoOooEndDate = ((System.DateTime)(p6));

@@ -374,13 +374,12 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             public void Invoke(string InBatchNumber, string InBatchSource, [System.Runtime.InteropServices.Optional()] MeThresholdNotificationTempTable MeThresholdNotificationTemp, [System.Runtime.InteropServices.Optional()] System.Nullable<bool> OiCoreWindowRequest, [System.Runtime.InteropServices.Optional()] ref System.Nullable<int> OioSuccessCount, [System.Runtime.InteropServices.Optional()] ref System.Nullable<int> OioFailureCount, [System.Runtime.InteropServices.Optional()] ref string[] OioErrorMessage, [System.Runtime.InteropServices.Optional()] ref string[] OioSplitBatchNames) {
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempInBatchNumber = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InBatchNumber));
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempInBatchSource = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InBatchSource));
-                MeThresholdNotificationTempTable tempMeThresholdNotificationTemp = MeThresholdNotificationTemp;
                 Microsoft.Dexterity.Bridge.FieldReadOnly<bool> tempOiCoreWindowRequest = (OiCoreWindowRequest.HasValue == true) ? OiCoreWindowRequest.GetValueOrDefault() : null;
                 Microsoft.Dexterity.Bridge.Field<int> tempOioSuccessCount = (OioSuccessCount.HasValue == true) ? OioSuccessCount.GetValueOrDefault() : null;
                 Microsoft.Dexterity.Bridge.Field<int> tempOioFailureCount = (OioFailureCount.HasValue == true) ? OioFailureCount.GetValueOrDefault() : null;
                 Microsoft.Dexterity.Bridge.FieldArray<string> tempOioErrorMessage = ((Microsoft.Dexterity.Bridge.FieldArray<string>)(OioErrorMessage));
                 Microsoft.Dexterity.Bridge.FieldArray<string> tempOioSplitBatchNames = ((Microsoft.Dexterity.Bridge.FieldArray<string>)(OioSplitBatchNames));
-                this.Invoke(tempInBatchNumber, tempInBatchSource, tempMeThresholdNotificationTemp, tempOiCoreWindowRequest, ref tempOioSuccessCount, ref tempOioFailureCount, ref tempOioErrorMessage, ref tempOioSplitBatchNames);
+                this.Invoke(tempInBatchNumber, tempInBatchSource, MeThresholdNotificationTemp, tempOiCoreWindowRequest, ref tempOioSuccessCount, ref tempOioFailureCount, ref tempOioErrorMessage, ref tempOioSplitBatchNames);
                 OioSuccessCount = ((int)(tempOioSuccessCount));
                 OioFailureCount = ((int)(tempOioFailureCount));
                 OioErrorMessage = ((string[])(tempOioErrorMessage));

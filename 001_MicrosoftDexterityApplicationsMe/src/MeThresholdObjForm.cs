@@ -226,11 +226,9 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				if (!OioErrorMessage.IsAnchored) {OioErrorMessage.Value = (string)internalArgs[3].Value;}	
 			}
 			public void Invoke(BatchHeadersTable BatchHeaders, MeThresholdNotificationTempTable MeThresholdNotificationTemp, short InBatchStatus, [Optional]ref string OioErrorMessage) {
-				var loc_BatchHeaders = BatchHeaders;
-				var loc_MeThresholdNotificationTemp = MeThresholdNotificationTemp;
 				var loc_InBatchStatus = (FieldReadOnly<short>)InBatchStatus;
 				var loc_OioErrorMessage = (Field<string>)OioErrorMessage;
-				Invoke(loc_BatchHeaders,loc_MeThresholdNotificationTemp,loc_InBatchStatus,ref loc_OioErrorMessage);
+				Invoke(BatchHeaders,MeThresholdNotificationTemp,loc_InBatchStatus,ref loc_OioErrorMessage);
 				OioErrorMessage = (string)loc_OioErrorMessage;
 			}
 		}
@@ -517,8 +515,7 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 				var loc_IoActionSuccessful = (Field<bool>)IoActionSuccessful;
 				var loc_IoErrorMessage = (Field<string>)IoErrorMessage;
 				var loc_IoStatusFollowUp = (Field<string>)IoStatusFollowUp;
-				var loc_MeThresholdNotificationTemp = MeThresholdNotificationTemp;
-				Invoke(loc_InBatchNumber,loc_InBatchSource,loc_InPaymentNumber,loc_InApprover,ref loc_IoActionSuccessful,ref loc_IoErrorMessage,ref loc_IoStatusFollowUp,loc_MeThresholdNotificationTemp);
+				Invoke(loc_InBatchNumber,loc_InBatchSource,loc_InPaymentNumber,loc_InApprover,ref loc_IoActionSuccessful,ref loc_IoErrorMessage,ref loc_IoStatusFollowUp,MeThresholdNotificationTemp);
 				IoActionSuccessful = (bool)loc_IoActionSuccessful;
 				IoErrorMessage = (string)loc_IoErrorMessage;
 				IoStatusFollowUp = (string)loc_IoStatusFollowUp;
