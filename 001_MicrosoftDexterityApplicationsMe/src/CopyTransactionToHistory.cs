@@ -36,8 +36,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-				InvokeEventHandler h = (InvokeEventHandler)handler;
-				h(this, new InvokeEventArgs(args));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args));
 			}
 	
 		public class InvokeEventArgs : ProcedureEventArgs {

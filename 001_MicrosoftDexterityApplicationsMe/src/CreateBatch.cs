@@ -55,8 +55,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-				InvokeEventHandler h = (InvokeEventHandler)handler;
-				h(this, new InvokeEventArgs(args));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args));
 			}
 	
 		public class InvokeEventArgs : ProcedureEventArgs {

@@ -84,8 +84,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
                 // The cast holds while handlers are added only through the events above, which
                 // accept only this class's InvokeEventHandler. A delegate of any other type throws
                 // InvalidCastException here.
-                InvokeEventHandler del = (InvokeEventHandler)handler;
-                del(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             // Invokes the script visual.
@@ -188,8 +188,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
             {   
                 // Handlers reach this point only as this class's InvokeEventHandler through the
                 // events above; any other delegate type fails the cast.
-                InvokeEventHandler del = (InvokeEventHandler)handler;
-                del(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             // Invokes the script visual.
@@ -310,8 +310,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {   
-                InvokeEventHandler del = (InvokeEventHandler)handler;
-                del(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             // Invokes the script visual.
@@ -430,8 +430,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {   
-                InvokeEventHandler del = (InvokeEventHandler)handler;
-                del(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             // Invokes the script visual.
@@ -521,8 +521,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {   
-                InvokeEventHandler del = (InvokeEventHandler)handler;
-                del(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             // Invokes the script visual.
@@ -609,8 +609,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {   
-                InvokeEventHandler del = (InvokeEventHandler)handler;
-                del(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             // Invokes the script visual.
@@ -710,8 +710,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {   
-                InvokeEventHandler del = (InvokeEventHandler)handler;
-                del(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             // Invokes the script visual.
@@ -809,8 +809,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {   
-                InvokeEventHandler del = (InvokeEventHandler)handler;
-                del(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             // Invokes the script visual.

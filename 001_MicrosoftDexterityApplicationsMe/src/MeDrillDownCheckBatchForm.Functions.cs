@@ -35,8 +35,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
         protected override void FireInvokeEvent(Argument[] args, Delegate handler)
         {
-            InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-            invokeHandler(this, new InvokeEventArgs(args));
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+            typedHandler(this, new InvokeEventArgs(args));
         }
 
         /// <summary>
@@ -335,8 +335,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
         protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
         {
-            InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-            invokeHandler(this, new InvokeEventArgs(args, returnValue));
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
         }
 
         /// <summary>
@@ -449,8 +449,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
         protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
         {
-            InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-            invokeHandler(this, new InvokeEventArgs(args, returnValue));
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
         }
 
         /// <summary>
@@ -560,8 +560,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
         protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
         {
-            InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-            invokeHandler(this, new InvokeEventArgs(args, returnValue));
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
         }
 
         /// <summary>

@@ -85,8 +85,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 			{
-				InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
-				eventHandler(this, new InvokeEventArgs(args));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args));
 			}
 
 			public void Invoke(
@@ -267,8 +267,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 			{
-				InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
-				eventHandler(this, new InvokeEventArgs(args));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args));
 			}
 
 			public void Invoke(
@@ -455,8 +455,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 			{
-				InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
-				eventHandler(this, new InvokeEventArgs(args));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args));
 			}
 
 			public void Invoke(
@@ -575,8 +575,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 			{
-				InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
-				eventHandler(this, new InvokeEventArgs(args));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args));
 			}
 
 			public void Invoke(

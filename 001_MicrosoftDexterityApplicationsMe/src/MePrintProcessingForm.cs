@@ -44,8 +44,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler f = ((InvokeEventHandler)(handler));
-                f(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             #endregion
             
@@ -292,8 +292,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Global event dispatcher for the script "PrintEmailExceptionReport".
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler f = ((InvokeEventHandler)(handler));
-                f(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             #endregion
             
@@ -439,8 +439,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Global event dispatcher for the script "Progress_Begin".
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler f = ((InvokeEventHandler)(handler));
-                f(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             #endregion
             
@@ -573,8 +573,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Global event dispatcher for the script "Progress_End".
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler f = ((InvokeEventHandler)(handler));
-                f(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             #endregion
             
@@ -707,8 +707,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Global event dispatcher for the script "Progress_Update".
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler f = ((InvokeEventHandler)(handler));
-                f(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             #endregion
             
@@ -880,8 +880,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Global event dispatcher for the script "RemovePDFFile".
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler f = ((InvokeEventHandler)(handler));
-                f(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             #endregion
             
@@ -1027,8 +1027,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Global event dispatcher for the script "SendEFTEmail".
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler f = ((InvokeEventHandler)(handler));
-                f(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             #endregion
             
@@ -1221,8 +1221,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Global event dispatcher for the script "SignatureRestore".
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler f = ((InvokeEventHandler)(handler));
-                f(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             #endregion
             

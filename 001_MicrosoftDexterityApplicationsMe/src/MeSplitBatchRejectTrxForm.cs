@@ -561,8 +561,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler converted = ((InvokeEventHandler)(handler));
-                converted(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             /// <summary>
@@ -745,8 +745,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler converted = ((InvokeEventHandler)(handler));
-                converted(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             /// <summary>

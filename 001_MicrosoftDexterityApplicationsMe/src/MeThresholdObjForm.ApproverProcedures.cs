@@ -175,8 +175,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			}
 
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-				InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
-				eventHandler(this, new InvokeEventArgs(args));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args));
 			}
 			/// <param name="InVendorId">
 			/// Type: STRING
@@ -370,8 +370,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			}
 
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-				InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
-				eventHandler(this, new InvokeEventArgs(args));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args));
 			}
 			/// <param name="InPaymentNumber">
 			/// Type: STRING
@@ -564,8 +564,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
 			}
 
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-				InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
-				eventHandler(this, new InvokeEventArgs(args));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args));
 			}
 
 			public class InvokeEventArgs : ProcedureEventArgs {

@@ -146,8 +146,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				// The cast throws InvalidCastException if the delegate is not this class's
 				// InvokeEventHandler. Each call builds a new InvokeEventArgs, which reads args at
 				// that moment.
-				InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-				invokeHandler(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			
 			/// <summary>
@@ -500,8 +500,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				// The cast holds because handlers reach this class only through events typed with
 				// its own InvokeEventHandler. Each handler gets a new InvokeEventArgs built from
 				// the current args.
-				InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-				invokeHandler(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			
 			/// <summary>
@@ -768,8 +768,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </param>
 			protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler)
 			{
-				InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-				invokeHandler(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			
 			/// <summary>
@@ -1032,8 +1032,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </param>
 			protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler)
 			{
-				InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-				invokeHandler(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			
 			/// <summary>
@@ -1289,8 +1289,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </param>
 			protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler)
 			{
-				InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-				invokeHandler(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			
 			/// <summary>
@@ -1550,8 +1550,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 			/// </param>
 			protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler)
 			{
-				InvokeEventHandler invokeHandler = (InvokeEventHandler)handler;
-				invokeHandler(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			
 			/// <summary>

@@ -102,8 +102,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler h = ((InvokeEventHandler)(handler));
-                h(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             public void Invoke(FieldReadOnly<string> InBatchNumber, FieldReadOnly<string> InUserDefTask1, [Optional]FieldReadOnly<string> OiPaymentNumber) {
@@ -210,8 +210,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler h = ((InvokeEventHandler)(handler));
-                h(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             public void Invoke(FieldReadOnly<string> BatchSource, FieldReadOnly<string> BatchNumber, FieldReadOnly<short> ActionType, MeThresholdNotificationTempTable MeThresholdNotificationTemp) {
@@ -327,8 +327,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler h = ((InvokeEventHandler)(handler));
-                h(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             public void Invoke(MeThresholdApprovalWorkTable MeThresholdApprovalWork, FieldReadOnly<string> InRejectReason) {
@@ -426,8 +426,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler h = ((InvokeEventHandler)(handler));
-                h(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             public void Invoke(FieldReadOnly<string> InBatchNumberOld, FieldReadOnly<string> InBatchNumberNew, FieldReadOnly<string> InBatchSource, FieldReadOnly<string> InPaymentNumber, FieldReadOnly<string> InApprover, FieldReadOnly<string> InRejectionReason, ref Field<bool> IoSuccessfulRejection, ref Field<string> IoStatusMessage) {
@@ -606,8 +606,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler h = ((InvokeEventHandler)(handler));
-                h(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             public void Invoke(FieldReadOnly<string> InBatchNumber, FieldReadOnly<string> InBatchSource, MeThresholdNotificationTempTable MeThresholdNotificationTemp, [Optional]FieldReadOnly<bool> OiCoreWindowRequest, [Optional]ref Field<int> OioSuccessCount, [Optional]ref Field<int> OioFailureCount, [Optional]ref FieldArray<string> OioErrorMessage, [Optional]ref FieldArray<string> OioSplitBatchNames) {

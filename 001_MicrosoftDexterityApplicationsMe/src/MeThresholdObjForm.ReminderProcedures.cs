@@ -98,8 +98,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <param name="args">Provides info about the script (event) that is being invoked including all the arguments.</param>
             /// <param name="handler">The event handler that should be invoked.</param>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler tempInvoke = ((InvokeEventHandler)(handler));
-                tempInvoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -296,8 +296,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <param name="args">Provides info about the script (event) that is being invoked including all the arguments.</param>
             /// <param name="handler">The event handler that should be invoked.</param>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler tempInvoke = ((InvokeEventHandler)(handler));
-                tempInvoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -577,8 +577,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <param name="args">Provides info about the script (event) that is being invoked including all the arguments.</param>
             /// <param name="handler">The event handler that should be invoked.</param>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler tempInvoke = ((InvokeEventHandler)(handler));
-                tempInvoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -705,8 +705,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <param name="args">Provides info about the script (event) that is being invoked including all the arguments.</param>
             /// <param name="handler">The event handler that should be invoked.</param>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler tempInvoke = ((InvokeEventHandler)(handler));
-                tempInvoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -859,8 +859,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// <param name="args">Provides info about the script (event) that is being invoked including all the arguments.</param>
             /// <param name="handler">The event handler that should be invoked.</param>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler tempInvoke = ((InvokeEventHandler)(handler));
-                tempInvoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -961,8 +961,8 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary {
             /// Used internally to invoke event handlers.
             /// </summary>
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                InvokeEventHandler tempInvoke = ((InvokeEventHandler)(handler));
-                tempInvoke(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             public partial class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
