@@ -193,12 +193,11 @@ namespace Microsoft.Dexterity.Applications.MekormaMicrDictionary
 				if (IoSplitBatchNames.IsAnchored == false)
 				{
 					{
-						// count0 is the last index, not a count. With the <= test the loop visits
-						// indexes 0, 1 and 2, which is three elements and matches the length
-						// checked above. If the expected length ever changes, count0 must change
-						// with it.
-						int count0 = 2;
-						for (int index0 = 0; index0 <= count0; index0 += 1)
+						// With the <= test the loop visits indexes 0, 1 and 2, which is three
+						// elements and matches the length checked above. If the expected length
+						// ever changes, lastIndex0 must change with it.
+						int lastIndex0 = 2;
+						for (int index0 = 0; index0 <= lastIndex0; index0 += 1)
 						{
 							// Each element comes from the Argument[] held in args[2]. The string
 							// cast passes null through but throws InvalidCastException for any
